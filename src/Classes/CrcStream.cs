@@ -123,7 +123,8 @@ namespace CommonLayer.Classes
         public override int ReadByte()
         {
             int b = stream.ReadByte();
-            GetCRC32((byte)b);
+            if (b != -1)
+                GetCRC32((byte)b);
             return b;
         }
 

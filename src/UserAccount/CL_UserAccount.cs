@@ -59,7 +59,7 @@ namespace CommonLayer.UserAccount
         /// </summary>
         private string curuUserFullName = string.Empty;
 
-        private CL_SchoolPermission myPermission = null;
+        private CL_SchoolPermission myPermission = new CL_SchoolPermission();
 
         public int Jensiat
         {

@@ -65,14 +65,12 @@ namespace CommonLayer.Utility
 
         /// <summary>
         /// Counts occurrences of FoundChar by moving the start index to one past each match found.
-        /// The loop runs only while IndexOf returns a value above zero, so a match at position 0
-        /// ends the count.
         /// </summary>
         private static int MainCountWord(string Word, string FoundChar)
         {
             string S1 = Word;
             int count = 0;
-            for (int i = 0; S1.IndexOf(FoundChar, i) > 0; i = S1.IndexOf(FoundChar, i) + 1)
+            for (int i = 0; S1.IndexOf(FoundChar, i) >= 0; i = S1.IndexOf(FoundChar, i) + 1)
             {
                 count++;
             }
@@ -742,9 +740,7 @@ namespace CommonLayer.Utility
                 if ((!char.IsDigit(C)) && (!b))
                 {
                     Lst = i; b = true;
-                    // Replace changes every equal substring in the whole text, not only the
-                    // current run, so repeated digit runs are all reversed at this point.
-                    s = s.Replace(s.Substring(Fst, Lst - Fst), Rev(s.Substring(Fst, Lst - Fst)));
+                    s = s.Substring(0, Fst) + Rev(s.Substring(Fst, Lst - Fst)) + s.Substring(Lst);
                 }
             }
             // A digit run that reaches the end of the text has no closing non-digit, so it is
@@ -752,7 +748,7 @@ namespace CommonLayer.Utility
             if (!b)
             {
                 Lst = i;
-                s = s.Replace(s.Substring(Fst, Lst - Fst), Rev(s.Substring(Fst, Lst - Fst)));
+                s = s.Substring(0, Fst) + Rev(s.Substring(Fst, Lst - Fst)) + s.Substring(Lst);
             }
             return s;
         }
@@ -987,7 +983,7 @@ namespace CommonLayer.Utility
         {
             MyDate = MyDate.Replace("/", "");
             return ((MyDate.Length == 8) ? MyDate.Substring(0, 4) : MyDate.Substring(0, 2)) + "/" +
-                   ((MyDate.Length == 8) ? MyDate.Substring(4, 2) : MyDate.Substring(3, 2)) + "/" +
+                   ((MyDate.Length == 8) ? MyDate.Substring(4, 2) : MyDate.Substring(2, 2)) + "/" +
                    Right(MyDate, 2);
         }
         /// <summary>
@@ -997,7 +993,7 @@ namespace CommonLayer.Utility
         public static string FormatDate(string MyDate,bool res)
         {
             return ((MyDate.Length == 8) ? MyDate.Substring(0, 4) : MyDate.Substring(0, 2)) + "/" +
-                   ((MyDate.Length == 8) ? MyDate.Substring(4, 2) : MyDate.Substring(3, 2)) + "/" +
+                   ((MyDate.Length == 8) ? MyDate.Substring(4, 2) : MyDate.Substring(2, 2)) + "/" +
                    Right(MyDate, 2);
         }
 

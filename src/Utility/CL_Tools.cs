@@ -148,7 +148,7 @@ namespace CommonLayer.Utility
                     char Character = Convert.ToChar(Plains.Substring(I, 1));
                     int Sedsel = 0;
                     Sedsel = Convert.ToChar(Character);
-                    Plains = Plains.Replace(Character, Convert.ToChar(Sedsel + MagicPelak));
+                    Plains = Plains.Remove(I, 1).Insert(I, Convert.ToChar(Sedsel + MagicPelak).ToString());
                 }
 
                 return Plains;
@@ -171,7 +171,7 @@ namespace CommonLayer.Utility
                     char hypis = Convert.ToChar(hyperioniced.Substring(I, 1));
                     int Sedsel = 0;
                     Sedsel = Convert.ToChar(hypis);
-                    hyperioniced = hyperioniced.Replace(hypis, Convert.ToChar(Sedsel - MagicPelak));
+                    hyperioniced = hyperioniced.Remove(I, 1).Insert(I, Convert.ToChar(Sedsel - MagicPelak).ToString());
                 }
 
                 return hyperioniced;

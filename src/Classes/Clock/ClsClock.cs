@@ -186,8 +186,8 @@ namespace CommonLayer.Classes.Clock
         {
             string dayName = string.Empty ;
 
-            // Only codes "2" to "8" have names. Any other code, including "1", returns an empty
-            // string.
+            // Codes "1" (Sunday) to "7" (Saturday) have names, as GetDayCode gives them. Any other
+            // code returns an empty string.
             switch (dayCode.ToLower())
             {
                 case "2":
@@ -208,7 +208,7 @@ namespace CommonLayer.Classes.Clock
                 case "7":
                     dayName = "شنبه";
                     break;
-                case "8":
+                case "1":
                     dayName = "یکشنبه";
                     break;
 

@@ -166,6 +166,12 @@ namespace CommonLayer.Classes.Clock
         }
         #endregion
         #region SetDate
+        public bool SetDateTime(DateTime dateTime)
+        {
+            serverDateTime = dateTime;
+            dayName = dateTime.DayOfWeek.ToString();
+            return SetDate();
+        }
         //Get And Set
         public string GetDate
         {
