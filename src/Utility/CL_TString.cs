@@ -60,7 +60,11 @@ namespace CommonLayer.Utility
 
         private int CompairVer(string sourceFile, string destFile)
         {
-            return String.Compare(GetVersionFile(sourceFile), GetVersionFile(destFile));
+            string sourceVer = GetVersionFile(sourceFile), destVer = GetVersionFile(destFile);
+            Version source, dest;
+            if (Version.TryParse(sourceVer, out source) && Version.TryParse(destVer, out dest))
+                return source.CompareTo(dest);
+            return String.Compare(sourceVer, destVer);
         }
 
         /// <summary>
@@ -427,37 +431,37 @@ namespace CommonLayer.Utility
                     break;
                 case 4:
                     if (N3 == 0)
-                        Stemp2_2 = "چهل ";
+                        Stemp2_2 = "چهلم ";
                     else
                         Stemp2_2 = "چهل و ";
                     break;
                 case 5:
                     if (N3 == 0)
-                        Stemp2_2 = "پنجاه ";
+                        Stemp2_2 = "پنجاهم ";
                     else
                         Stemp2_2 = "پنجاه و ";
                     break;
                 case 6:
                     if (N3 == 0)
-                        Stemp2_2 = "شصت ";
+                        Stemp2_2 = "شصتم ";
                     else
                         Stemp2_2 = "شصت و ";
                     break;
                 case 7:
                     if (N3 == 0)
-                        Stemp2_2 = "هفتاد ";
+                        Stemp2_2 = "هفتادم ";
                     else
                         Stemp2_2 = "هفتاد و ";
                     break;
                 case 8:
                     if (N3 == 0)
-                        Stemp2_2 = "هشتاد ";
+                        Stemp2_2 = "هشتادم ";
                     else
                         Stemp2_2 = "هشتاد و ";
                     break;
                 case 9:
                     if (N3 == 0)
-                        Stemp2_2 = "نود ";
+                        Stemp2_2 = "نودم ";
                     else
                         Stemp2_2 = "نود و ";
                     break;
@@ -478,31 +482,31 @@ namespace CommonLayer.Utility
                                     Stemp2_2 = "";
                                     break;
                                 case 1:
-                                    Stemp2_2 = "یکصد ";
+                                    Stemp2_2 = "یکصدم ";
                                     break;
                                 case 2:
-                                    Stemp2_2 = "دویست ";
+                                    Stemp2_2 = "دویستم ";
                                     break;
                                 case 3:
-                                    Stemp2_2 = "سیصد ";
+                                    Stemp2_2 = "سیصدم ";
                                     break;
                                 case 4:
-                                    Stemp2_2 = "چهارصد ";
+                                    Stemp2_2 = "چهارصدم ";
                                     break;
                                 case 5:
-                                    Stemp2_2 = "پانصد ";
+                                    Stemp2_2 = "پانصدم ";
                                     break;
                                 case 6:
-                                    Stemp2_2 = "ششصد ";
+                                    Stemp2_2 = "ششصدم ";
                                     break;
                                 case 7:
-                                    Stemp2_2 = "هفتصد ";
+                                    Stemp2_2 = "هفتصدم ";
                                     break;
                                 case 8:
-                                    Stemp2_2 = "هشتصد ";
+                                    Stemp2_2 = "هشتصدم ";
                                     break;
                                 case 9:
-                                    Stemp2_2 = "نهصد ";
+                                    Stemp2_2 = "نهصدم ";
                                     break;
                             }
                         }
@@ -588,6 +592,8 @@ namespace CommonLayer.Utility
         /// <returns> مجموعه جدید</returns>
         public static string[] RemoveOneFromCollection(string[] collection, string removeItem)
         {
+            if (Array.IndexOf(collection, removeItem) < 0)
+                return collection;
             string[] retVal = new string[collection.Length - 1];
             bool removed = false;
             for (int i = 0; i < retVal.Length; i++)
@@ -853,9 +859,9 @@ namespace CommonLayer.Utility
                 year = Convert.ToInt32(date.Substring(0, 4));
                 month = Convert.ToInt32(date.Substring(4, 2));
                 day = Convert.ToInt32(date.Substring(6, 2));
-                // Months 1-6 allow 31 days, 7-11 allow 30 and month 12 allows 29. The year is not
-                // checked. For example, "1399/12/30" gives 0.
-                if ((day <= 31 && month <= 12 && day != 0 && month != 0 && ((month <= 6 || day <= 30) && (month != 12 || day <= 29))))
+                // Months 1-6 allow 31 days, 7-11 allow 30 and month 12 allows 29, or 30 in a
+                // Persian leap year. For example, "1400/12/30" gives 0.
+                if ((day <= 31 && month <= 12 && day != 0 && month != 0 && ((month <= 6 || day <= 30) && (month != 12 || day <= 29 || new System.Globalization.PersianCalendar().IsLeapYear(year)))))
                     return 1;
                 else
                     return 0;
@@ -1005,15 +1011,16 @@ namespace CommonLayer.Utility
         /// <returns>خروجی تابع</returns>
         public static string FindValueEqual(string myText, string myFind)
         {
-            myText = myText.ToUpper().Replace(" ", "");
-            myFind = myFind.ToUpper().Replace(" ", "");
+            // The key is matched whole, from a ";" or the start up to its "=".
+            myText = ";" + myText.ToUpper().Replace(" ", "");
+            myFind = ";" + myFind.ToUpper().Replace(" ", "") + "=";
             if (myText.IndexOf(myFind, 0) > -1)
             {
                 int i = myText.IndexOf(myFind, 0);
-                int j = myText.IndexOf(";", i);
+                int j = myText.IndexOf(";", i + 1);
                 if (j == -1)
                     j = myText.Length;
-                return myText.Substring(i + myFind.Length + 1, j - i - myFind.Length - 1);
+                return myText.Substring(i + myFind.Length, j - i - myFind.Length);
             }
             return "";
         }
@@ -1112,7 +1119,7 @@ namespace CommonLayer.Utility
                     year = Convert.ToInt32(myText.Substring(0, 4));
                     month = Convert.ToInt32(myText.Substring(4, 2));
                     day = Convert.ToInt32(myText.Substring(6, 2));
-                    if (!(day <= 31 && month <= 12 && day != 0 && month != 0 && ((month <= 6 || day <= 30) && (month != 12 || day <= 29))))
+                    if (!(day <= 31 && month <= 12 && day != 0 && month != 0 && ((month <= 6 || day <= 30) && (month != 12 || day <= 29 || new System.Globalization.PersianCalendar().IsLeapYear(year)))))
                         return false;
                 }
                 return true;
@@ -1129,7 +1136,7 @@ namespace CommonLayer.Utility
         {
             try
             {
-                StrVal = Convert.ToDecimal(StrVal).ToString();
+                StrVal = decimal.Truncate(Convert.ToDecimal(StrVal)).ToString();
             }
             catch
             {
@@ -1205,7 +1212,7 @@ namespace CommonLayer.Utility
         {
             try
             {
-                StrVal = Convert.ToDecimal(StrVal).ToString();
+                StrVal = decimal.Truncate(Convert.ToDecimal(StrVal)).ToString();
             }
             catch
             {
@@ -1244,7 +1251,7 @@ namespace CommonLayer.Utility
                     InVal[i] = StrVal.Substring(0, StrVal.Length % 3);
                 else
                     InVal[i] = StrVal.Substring(StrVal.Length - ((i * 3) + 3), 3);
-                AlfaVal[i] = Convert_3_Digits(InVal[i], forCheckDisplay);
+                AlfaVal[i] = (i == 0) ? Convert_3_Digits(InVal[i], forCheckDisplay) : Convert_3_Digits(InVal[i]);
             }
 
 
@@ -1259,6 +1266,10 @@ namespace CommonLayer.Utility
             if (retVal.IndexOf("و") > -1 && (StrVal.Length > 1))
                 if (retVal.Substring(retVal.Length - 1, 1) == "و" && retVal.Substring(retVal.Length - 2, 1) == " ")
                     retVal = retVal.Substring(0, retVal.Length - 2);
+            // Only the lowest group is ordinal; when it is empty, as in 2000, the scale word takes
+            // the ending.
+            if (AlfaVal[0] == "")
+                retVal += "م";
             return retVal;
         }
 

@@ -110,6 +110,10 @@ namespace CommonLayer.Tests
                     device.SendCard("6");
                     reader.Join();
                     Assert.Equal("00123456", card);
+                    // With no further character, the time-out gives back what had come.
+                    device.SendCard("0012345");
+                    Thread.Sleep(300);
+                    Assert.Equal("0012345", clock.ReadFromReader());
                     clock.close();
                     Assert.False(clock.IsOpened());
                 }

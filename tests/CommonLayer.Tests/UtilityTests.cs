@@ -20,6 +20,10 @@ namespace CommonLayer.Tests
             Assert.Equal("یک میلیون و پنج", CL_TString.Val_To_Alfa("1000005"));
             Assert.Equal("یک هزار", CL_TString.Val_To_Alfa("1000"));
             Assert.Equal("بیست و یکم", CL_TString.Val_To_Alfa("21", true));
+            Assert.Equal("چهلم", CL_TString.Val_To_Alfa("40", true));
+            Assert.Equal("یکصدم", CL_TString.Val_To_Alfa("100", true));
+            Assert.Equal("دو هزارم", CL_TString.Val_To_Alfa("2000", true));
+            Assert.Equal("یک هزار", CL_TString.Val_To_Alfa("1000.50"));
             Assert.Equal("صفر", CL_TString.Val_To_Alfa("abc"));
         }
 
@@ -27,7 +31,7 @@ namespace CommonLayer.Tests
         public void DatesAndTimesAreValidated()
         {
             Assert.True(CL_TString.CheckDate("1399/12/29"));
-            Assert.False(CL_TString.CheckDate("1399/12/30"));
+            Assert.False(CL_TString.CheckDate("1400/12/30"));
             Assert.False(CL_TString.CheckDate("1399/1/5"));
             Assert.Equal(1, text.DateValidator("1399/07/30"));
             Assert.Equal(0, text.DateValidator("1399/07/31"));
@@ -51,6 +55,7 @@ namespace CommonLayer.Tests
         {
             string[] items = CL_TString.SplitCollection("a,b,c");
             Assert.Equal("a,c", CL_TString.MergeCollection(CL_TString.RemoveOneFromCollection(items, "b")));
+            Assert.Equal("a,b,c", CL_TString.MergeCollection(CL_TString.RemoveOneFromCollection(items, "z")));
             Assert.Equal("a,b,c,d", CL_TString.MergeCollection(CL_TString.AddOneToCollection(items, "d")));
             Assert.Equal(new[] { "x" }, CL_TString.AddOneToCollection(null, "x"));
         }
@@ -69,6 +74,8 @@ namespace CommonLayer.Tests
             Assert.Equal("21 ab 21", text.NumRev("12 ab 12"));
             Assert.Equal("1,234,567", text.FormatText("1234567", 3));
             Assert.Equal("SA", CL_TString.FindValueEqual("Server = db1; User = sa", "user"));
+            Assert.Equal("Y", CL_TString.FindValueEqual("AppUser=x;User=y", "user"));
+            Assert.Equal("", CL_TString.FindValueEqual("Server=db1;User", "user"));
             Assert.Equal("  ab ", CL_TString.SpaceRL("ab", 5));
             Assert.Equal("123", CL_TString.DelCharFirstWord("00123", "0"));
             Assert.Equal("0", CL_TString.DelCharFirstWord("000", "0"));

@@ -74,7 +74,7 @@ namespace CommonLayer.Classes.Clock
                     catch (Exception e)
                     {
                         PortOpened = false;
-                        throw new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System );
+                        throw e as EOS_Exception.EOS_Exception ?? new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System );
                     }
 
                 }
@@ -115,7 +115,7 @@ namespace CommonLayer.Classes.Clock
                 catch (Exception e)
                 {
                     PortOpened = false;
-                    throw new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System);
+                    throw e as EOS_Exception.EOS_Exception ?? new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System);
                 }
 
             }
@@ -161,7 +161,7 @@ namespace CommonLayer.Classes.Clock
                 catch (Exception e)
                 {
                     PortOpened = false;
-                    throw new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System);
+                    throw e as EOS_Exception.EOS_Exception ?? new EOS_Exception.EOS_Exception(e.Message, Enums.CL_Enums.OperatorCondition.System);
                 }
 
             }
@@ -251,6 +251,7 @@ namespace CommonLayer.Classes.Clock
 
         public byte ExecuteCommand(byte command)
         {
+            b[0] = 0;
             try
             {
                 if (PortOpened)
@@ -266,8 +267,7 @@ namespace CommonLayer.Classes.Clock
             catch
             {
             }
-            // If the port was not opened or the exchange failed, this returns the byte left from
-            // the last successful read, or 0 initially.
+            // If the port was not opened or the exchange failed, this returns 0.
             return b[0];
         }
 

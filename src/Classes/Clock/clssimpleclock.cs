@@ -70,7 +70,7 @@ namespace CommonLayer.Classes.Clock
             }
             catch
             {
-                new Exception("Error in Connection");
+                throw new Exception("Error in Connection");
             }
         } 
         #endregion
@@ -94,11 +94,11 @@ namespace CommonLayer.Classes.Clock
             }
         }
         /// <summary>
-        /// Returns the first reply byte. If nothing is sent or the read fails, b still holds the
-        /// previous reply, or zero on first use.
+        /// Returns the first reply byte, or zero if nothing is sent or the read fails.
         /// </summary>
         public Byte ExecuteCommand(byte command)
         {
+            b[00] = 0;
             if (PortFlag)
             {
                 com[00] = command;
@@ -262,20 +262,21 @@ namespace CommonLayer.Classes.Clock
         #region Read from Reader
         /// <summary>
         /// Reads what is buffered, then blocks for one more character up to ReadTimeout. A timeout
-        /// returns an empty string and the buffered text is lost.
+        /// returns the buffered text alone.
         /// </summary>
         public string ReadFromReader()
         {
+            String str = "";
             try
             {
                 char[] buffer = new char[1];
-                String str = serPort.ReadExisting();
+                str = serPort.ReadExisting();
                 serPort.Read(buffer, 0, 1);
                 return (str + buffer[0]);
             }
             catch
             {
-                return "";
+                return str;
             }
         }
         #endregion
