@@ -327,14 +327,12 @@ namespace CommonLayer.Variables
         {
             get
             {
-                // The property and its backing field are spelled differently. Use the field name
-                // exactly as written when editing the accessor.
-                return messInvalidCloclConnection;
+                return messInvalidClockConnection;
             }
 
             set
             {
-                messInvalidCloclConnection = value;
+                messInvalidClockConnection = value;
             }
         }
         public string MessExitProgram
@@ -1013,14 +1011,12 @@ namespace CommonLayer.Variables
         {
             get
             {
-                // The backing field is spelled differently from the property
-                // (messinsertCompletly). Keep the two paired if either is renamed.
-                return messinsertCompletly;
+                return messInsertCompletely;
             }
 
             set
             {
-                messinsertCompletly = value;
+                messInsertCompletely = value;
             }
         }
         public string MessJustNumber
@@ -1680,7 +1676,7 @@ namespace CommonLayer.Variables
         private string messJustOneTRTForRS232 = "برای پروتوکل RS232 فقط یک ساعت قابل تعریف است";
         private string messSendValidCardSuccess = "ارسال کارتهای معتبر با موفقیت انجام شد";
         private string messSendValidCardNotSuccess = "ارسال کارتهای معتبر با مشکل مواجه شد";
-        private string messInvalidCloclConnection = "اطلاعات نحوه اتصال به ساعت نا معتبر می باشد";
+        private string messInvalidClockConnection = "اطلاعات نحوه اتصال به ساعت نا معتبر می باشد";
         private string messExitProgram = "آیا از برنامه خارج مي شويد ؟";
         private string messConnectToDb = "اتصال با موفقیت انجام شد";
         private string messExitAndEnterAgain = "براي درستی ارتباط با بانک اطلاعاتي ، از برنامه خارج میشويد";
@@ -1767,7 +1763,7 @@ namespace CommonLayer.Variables
         private string messFrmUnderConstraction = "اين فرم در دست طراحي ميباشد";
         private string messWannaSaveInfo = "آیا تمایل به ثبت اطلاعات تغییر کرده دارید؟";
         private string messInsertName = "نام را وارد كنيد";
-        private string messinsertCompletly = "اطلاعات را كامل وارد نماييد";
+        private string messInsertCompletely = "اطلاعات را كامل وارد نماييد";
         private string messJustNumber = "لطفا فقط یک عدد وارد کنید";
         private string messUsethisKart4SBelse = "شماره كارت براي مشتري ديگري در تاريخ مشخص شده تعيين شده است";
         private string messRemindIsBiger = "باقي مانده اعتبار از كل اعتبار بيشتر است!";
@@ -1837,8 +1833,7 @@ namespace CommonLayer.Variables
         private string messCameraInUse = "این دوربین به ساعت دیگری اختصاص یافته است.";
 
         /// <summary>
-        /// The only static field with an explicit initial value. PathOfErrorLog therefore never
-        /// returns null until null is assigned.
+        /// Starts as String.Empty, so PathOfErrorLog never returns null until null is assigned.
         /// </summary>
         private static string pathOfErrorLog = String.Empty;
 
