@@ -77,7 +77,7 @@ namespace CommonLayer.Utility
                 for (I = 0; I < Plain.Length; I++)
                 {
                     Letter = Plain.Substring(I, 1);
-                    Encrypted += Convert.ToInt64((Convert.ToChar(Letter) + longCount)) + " ";
+                    Encrypted += (Convert.ToChar(Letter) + longCount) + " ";
                 }
                 return Encrypted;
             }
@@ -94,7 +94,7 @@ namespace CommonLayer.Utility
                 string sLetterEnc = "";
                 string Plain = "";
                 long longLetter;
-                string drecyted = "";
+                string decrypted = "";
                 long longCount = 0;
                 System.Collections.ArrayList alE = new System.Collections.ArrayList(sEncKey.Length);
                 for (I = 0; I < sEncKey.Length; I++)
@@ -126,11 +126,11 @@ namespace CommonLayer.Utility
                     if (Letter == " ")
                     {
                         longLetter = Convert.ToInt64(Plain.Substring(0, Plain.Length));
-                        drecyted += Convert.ToChar(longLetter - longCount);
+                        decrypted += Convert.ToChar(longLetter - longCount);
                         Plain = "";
                     }
                 }
-                return drecyted;
+                return decrypted;
             }
             catch { return null; }
         }
@@ -139,16 +139,13 @@ namespace CommonLayer.Utility
             try
             {
                 int I;
-                long MagicPelak = 0;
-                MagicPelak = Convert.ToInt64(Plains.Length + 4 / (Plains.Length + 21 - 7) / 50);
+                long MagicPelak = Plains.Length + 4 / (Plains.Length + 21 - 7) / 50;
 
 
                 for (I = 0; I < Plains.Length; I++)
                 {
                     char Character = Convert.ToChar(Plains.Substring(I, 1));
-                    int Sedsel = 0;
-                    Sedsel = Convert.ToChar(Character);
-                    Plains = Plains.Remove(I, 1).Insert(I, Convert.ToChar(Sedsel + MagicPelak).ToString());
+                    Plains = Plains.Remove(I, 1).Insert(I, Convert.ToChar(Character + MagicPelak).ToString());
                 }
 
                 return Plains;
@@ -157,24 +154,21 @@ namespace CommonLayer.Utility
 
         }
 
-        public static string Decrypt1(string hyperioniced)
+        public static string Decrypt1(string Encrypted)
         {
             try
             {
                 int I;
-                long MagicPelak = 0;
-                MagicPelak = hyperioniced.Length + 4 / (hyperioniced.Length + 21 - 7) / 50;
+                long MagicPelak = Encrypted.Length + 4 / (Encrypted.Length + 21 - 7) / 50;
 
 
-                for (I = 0; I < hyperioniced.Length; I++)
+                for (I = 0; I < Encrypted.Length; I++)
                 {
-                    char hypis = Convert.ToChar(hyperioniced.Substring(I, 1));
-                    int Sedsel = 0;
-                    Sedsel = Convert.ToChar(hypis);
-                    hyperioniced = hyperioniced.Remove(I, 1).Insert(I, Convert.ToChar(Sedsel - MagicPelak).ToString());
+                    char Character = Convert.ToChar(Encrypted.Substring(I, 1));
+                    Encrypted = Encrypted.Remove(I, 1).Insert(I, Convert.ToChar(Character - MagicPelak).ToString());
                 }
 
-                return hyperioniced;
+                return Encrypted;
             }
             catch { return null; }
 
