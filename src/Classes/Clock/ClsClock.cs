@@ -45,14 +45,13 @@ namespace CommonLayer.Classes.Clock
             serPort = new System.IO.Ports.SerialPort();
             serPort.ReadTimeout = AllSetting.ComPortTimeOut;
             serPort.PortName = AllSetting.ComIP;
-            string str="";
           
                 com[0] = 0;
                 com[1] = 0;
-                com[1] = 0;
+                com[2] = 0;
                 b[0] = 0;
                 b[1] = 0;
-                b[1] = 0;
+                b[2] = 0;
                 if (!serPort.IsOpen)
                 {
                     try
@@ -62,8 +61,7 @@ namespace CommonLayer.Classes.Clock
                         PortOpened = true;
                         // Command 5 serves as a presence check: an empty or whitespace reply means
                         // the clock did not answer.
-                        str= ExecuteRec(5);
-                        if (str.Trim().Equals(string.Empty)) 
+                        if (ExecuteRec(5).Trim().Equals(string.Empty)) 
                         {
                             PortClose();
                             throw new EOS_Exception.EOS_Exception(clv.MessRollCallMachineNotReady, Enums.CL_Enums.OperatorCondition.Operator );
@@ -88,14 +86,13 @@ namespace CommonLayer.Classes.Clock
             serPort = new System.IO.Ports.SerialPort();
             serPort.ReadTimeout = AllSetting.ComPortTimeOut;
             serPort.PortName = portName.Trim () ;
-            string str = "";
 
             com[0] = 0;
             com[1] = 0;
-            com[1] = 0;
+            com[2] = 0;
             b[0] = 0;
             b[1] = 0;
-            b[1] = 0;
+            b[2] = 0;
             if (!serPort.IsOpen)
             {
                 try
@@ -103,8 +100,7 @@ namespace CommonLayer.Classes.Clock
                     serPort.Open();
 
                     PortOpened = true;
-                    str = ExecuteRec(5);
-                    if (str.Trim().Equals(string.Empty))
+                    if (ExecuteRec(5).Trim().Equals(string.Empty))
                     {
                         PortClose();
                         throw new EOS_Exception.EOS_Exception(clv.MessRollCallMachineNotReady +" [Error in Connect to  "+ portName.Trim()+"] "   , Enums.CL_Enums.OperatorCondition.Operator);
@@ -134,14 +130,12 @@ namespace CommonLayer.Classes.Clock
             serPort.ReadTimeout = AllSetting.ComPortTimeOut;
             serPort.PortName = AllSetting.ComIP;
 
-            string str = "";
-
             com[0] = 0;
             com[1] = 0;
-            com[1] = 0;
+            com[2] = 0;
             b[0] = 0;
             b[1] = 0;
-            b[1] = 0;
+            b[2] = 0;
             if (!serPort.IsOpen)
             {
                 try
@@ -149,8 +143,7 @@ namespace CommonLayer.Classes.Clock
                     serPort.Open();
 
                     PortOpened = true;
-                    str = ExecuteRec(5);
-                    if (str.Trim().Equals(string.Empty))
+                    if (ExecuteRec(5).Trim().Equals(string.Empty))
                     {
                         PortClose();
                         throw new EOS_Exception.EOS_Exception(clv.MessRollCallMachineNotReady, Enums.CL_Enums.OperatorCondition.Operator);
@@ -176,9 +169,7 @@ namespace CommonLayer.Classes.Clock
         /// </summary>
         private char[]  GenerateDateTimeString(string miladiDate, string time , string dayCode)
         {
-            char[] date = new char[14];
-            date = System.Convert.ToString("T" + miladiDate.Trim().Replace("/", "")+ dayCode.Trim() + time.Trim().Replace(":", "")).ToCharArray(); 
-            return date ;
+            return ("T" + miladiDate.Trim().Replace("/", "")+ dayCode.Trim() + time.Trim().Replace(":", "")).ToCharArray(); 
          }
 
        
@@ -273,16 +264,16 @@ namespace CommonLayer.Classes.Clock
 
         public string ExecuteRec(byte command)
         {
-            byte[] myCommmand = new byte[3];
+            byte[] myCommand = new byte[3];
             string receivedRec =string.Empty;
             
             try
             {
-                myCommmand[0] = command;
+                myCommand[0] = command;
                 if (PortOpened)
                 {
                     // Only the first byte of the 3-byte buffer is sent.
-                    serPort.Write(myCommmand, 0, 1);
+                    serPort.Write(myCommand, 0, 1);
                     // ReadExisting returns only what is already buffered, so the wait gives the
                     // device time to reply. A slow reply is cut short, not waited for.
                     System.Threading.Thread.Sleep(100);
@@ -304,9 +295,7 @@ namespace CommonLayer.Classes.Clock
         {
             get
             {
-                 string mdate = string.Empty  ;
-                 mdate = ExecuteRec(5) ;
-                   return mdate;
+                 return ExecuteRec(5) ;
             }
         }
 
@@ -341,12 +330,12 @@ namespace CommonLayer.Classes.Clock
                 return false;
 
             char[] dateTimeString = GenerateDateTimeString(); 
-            char[] somthing = new char[1];
+            char[] oneChar = new char[1];
             // Each character is written on its own, one call per char.
             for (int i = 0; i < dateTimeString.Length; i++)
             {
-                somthing[0] = dateTimeString[i];
-                serPort.Write(somthing, 0, 1);
+                oneChar[0] = dateTimeString[i];
+                serPort.Write(oneChar, 0, 1);
                 
             }
 
@@ -365,15 +354,10 @@ namespace CommonLayer.Classes.Clock
        
         private char[]  GenerateDateTimeString()
         {
-              char [] dt = new char[14];
-
               // The frame is "T", then yyyyMMdd, then a one-digit day code, then HHmm, 14 chars in
               // all. DayOfWeek+1 maps Sunday to 1 and Saturday to 7, which matches GetDayCode. For
               // example, Tuesday 2024-03-05 14:07 gives "T2024030531407".
-              dt = ("T" + serverDateTime.ToString("yyyyMMdd") + ((int)serverDateTime.DayOfWeek+ 1).ToString() + serverDateTime.ToString("HHmm")).ToCharArray();
-               
-             
-             return  dt;
+              return ("T" + serverDateTime.ToString("yyyyMMdd") + ((int)serverDateTime.DayOfWeek+ 1).ToString() + serverDateTime.ToString("HHmm")).ToCharArray();
 
         }
 
@@ -429,8 +413,7 @@ namespace CommonLayer.Classes.Clock
                 // The wait lets bytes already on the line reach the buffer. Any read failure
                 // returns an empty string.
                 System.Threading.Thread.Sleep(100);
-                string receivedRec = serPort.ReadExisting();
-                return receivedRec;
+                return serPort.ReadExisting();
             }
             catch (Exception)
             {
@@ -441,9 +424,9 @@ namespace CommonLayer.Classes.Clock
         {
             // A record is fetched with command 3, then command 9 is sent once the record has been
             // read.
-            string myReceode =  ExecuteRec(3);
+            string myRecord =  ExecuteRec(3);
             ExecuteCommand(9);
-          return myReceode;
+          return myRecord;
         }
 
     }

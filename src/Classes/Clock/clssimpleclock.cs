@@ -31,13 +31,12 @@ namespace CommonLayer.Classes.Clock
             serPort.ReadTimeout = TimeOut;
             serPort.PortName = Com;
             serPort.BaudRate = BaudRate;
-            com[0] = 00;
-            com[1] = 00;
-            // This repeats the index 1 write, so com[2] keeps its default of zero.
-            com[1] = 00;
-            b[0] = 00;
-            b[1] = 00;
-            b[1] = 00;
+            com[0] = 0;
+            com[1] = 0;
+            com[2] = 0;
+            b[0] = 0;
+            b[1] = 0;
+            b[2] = 0;
             if (!serPort.IsOpen)
             {
                 try
@@ -79,11 +78,11 @@ namespace CommonLayer.Classes.Clock
         {
             get
             {
-                return com[00];
+                return com[0];
             }
             set
             {
-                com[00] = value;
+                com[0] = value;
             }
         }
         public String NewRec
@@ -98,27 +97,26 @@ namespace CommonLayer.Classes.Clock
         /// </summary>
         public Byte ExecuteCommand(byte command)
         {
-            b[00] = 0;
+            b[0] = 0;
             if (PortFlag)
             {
-                com[00] = command;
+                com[0] = command;
                 try
                 {
                     if (serPort.IsOpen)
                     {
-                        serPort.Write(com, 00, 1);
+                        serPort.Write(com, 0, 1);
                         // This gives the clock 100 ms to answer before the blocking read, which is
                         // bounded by ReadTimeout.
                         Thread.Sleep(100);
-                        serPort.Read(b, 00, 1);
+                        serPort.Read(b, 0, 1);
                     }
                 }
-                catch (Exception exp)
+                catch
                 {
-                    String str = exp.Message;
                 }
             }//end of if port
-            return (b[00]);
+            return (b[0]);
         }
         public void ExecuteCommand(String command)
         {
@@ -134,18 +132,17 @@ namespace CommonLayer.Classes.Clock
         /// </summary>
         public String ExecuteRec(byte command)
         {
-            // This local array hides the field, so ExecuteCommand's buffer is not touched.
-            byte[] com = new byte[3] { 0x00, 0x00, 0x00 };
-            String b = "";
-            com[00] = command;
+            byte[] myCommand = new byte[3] { 0x00, 0x00, 0x00 };
+            String receivedRec = "";
+            myCommand[0] = command;
             if (PortFlag)
             {
-                serPort.Write(com, 00, 1);
+                serPort.Write(myCommand, 0, 1);
                 Thread.Sleep(200);
-                b = serPort.ReadExisting();
+                receivedRec = serPort.ReadExisting();
                 Thread.Sleep(100);
             }//end of if port
-            return (b);
+            return (receivedRec);
         }
         /// <summary>
         /// Command 3 fetches the new records, then command 9 is sent after the read. Its reply byte
@@ -177,9 +174,7 @@ namespace CommonLayer.Classes.Clock
         {
             get
             {
-                String strData = "";
-                strData = ExecuteRec(5);
-                return strData;
+                return ExecuteRec(5);
             }
             set
             {
@@ -216,11 +211,11 @@ namespace CommonLayer.Classes.Clock
 
             // The characters are written one at a time rather than as one string.
             char[] _date = GenerateDateTimeString();
-            char[] x = new char[1];
+            char[] oneChar = new char[1];
             for (int i = 0; i < _date.Length; i++)
             {
-                x[0] = _date[i];
-                serPort.Write(x, 0, 1);
+                oneChar[0] = _date[i];
+                serPort.Write(oneChar, 0, 1);
             }
             Thread.Sleep(10);
 
@@ -241,9 +236,7 @@ namespace CommonLayer.Classes.Clock
         /// </summary>
         private char[] GenerateDateTimeString()
         {
-            char[] datetime = new char[14];
-            datetime = Convert.ToString("T" + this.serverDateTime.ToShortDateString().Substring(0, 10).Replace("/", "") + dayName.Substring(0, 1) + serverDateTime.ToString("HH:mm").Replace(":", "")).ToCharArray();
-            return datetime;
+            return ("T" + this.serverDateTime.ToShortDateString().Substring(0, 10).Replace("/", "") + dayName.Substring(0, 1) + serverDateTime.ToString("HH:mm").Replace(":", "")).ToCharArray();
         }
         /// <summary>
         /// Only a trimmed 4-character value is changed, so "0930" becomes "09:30". Any other input
