@@ -30,7 +30,7 @@ namespace CommonLayer.Utility
         {
             return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileMajorPart;
         }
-        private int GetVersionMinorParFile(string namefile)
+        private int GetVersionMinorPartFile(string namefile)
         {
             return FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileMinorPart;
         }
@@ -58,7 +58,7 @@ namespace CommonLayer.Utility
             }
         }
 
-        private int CompairVer(string sourceFile, string destFile)
+        private int CompareVer(string sourceFile, string destFile)
         {
             string sourceVer = GetVersionFile(sourceFile), destVer = GetVersionFile(destFile);
             Version source, dest;
@@ -72,9 +72,8 @@ namespace CommonLayer.Utility
         /// </summary>
         private static int MainCountWord(string Word, string FoundChar)
         {
-            string S1 = Word;
             int count = 0;
-            for (int i = 0; S1.IndexOf(FoundChar, i) >= 0; i = S1.IndexOf(FoundChar, i) + 1)
+            for (int i = 0; Word.IndexOf(FoundChar, i) >= 0; i = Word.IndexOf(FoundChar, i) + 1)
             {
                 count++;
             }
@@ -104,7 +103,6 @@ namespace CommonLayer.Utility
             TempN = TempN % 100;
             N2 = TempN / 10;
             N3 = TempN % 10;
-            Stemp2 = "";
             switch (N1)
             {
                 case 0:
@@ -337,7 +335,6 @@ namespace CommonLayer.Utility
             TempN = TempN % 100;
             N2 = TempN / 10;
             N3 = TempN % 10;
-            Stemp2 = "";
             switch (N1)
             {
                 case 0:
@@ -550,8 +547,7 @@ namespace CommonLayer.Utility
         /// <returns></returns>
         public static string GetCardNum()
         {
-            string retVal = "";
-            return retVal;
+            return "";
         }
 
         /// <summary>
@@ -642,7 +638,7 @@ namespace CommonLayer.Utility
         /// Characters that CheckKeys reports as listed: the single quote, NUL, percent, square
         /// brackets, asterisk, slash and curly braces.
         /// </summary>
-        private static char[] KeysCheck = { char.Parse("'"), '\u0000', '%', '[',']','*','/','}','{' };
+        private static char[] KeysCheck = { '\'', '\u0000', '%', '[',']','*','/','}','{' };
 
         /// <summary>
         ///  بررسی می کند که ایا کاراکتر ارسال شده در لیست کاراکترهای شناخته شده موجود می باشد یا خیر
@@ -689,8 +685,7 @@ namespace CommonLayer.Utility
                 return "";
 
             string res = "";
-            int j = 0;
-            j = s.Length;
+            int j = s.Length;
 
             for (int i = 0; i < s.Length; i++)
             {
@@ -1084,7 +1079,7 @@ namespace CommonLayer.Utility
         {
             myString = myString.Replace(Convert.ToChar(0x06CC).ToString(), Convert.ToChar(0x064A).ToString());
             myString = myString.Replace(Convert.ToChar(0x06A9).ToString(), Convert.ToChar(0x0643).ToString());
-            myString = myString.Replace(Convert.ToChar(0x200E).ToString(), Convert.ToChar(' ').ToString());
+            myString = myString.Replace(Convert.ToChar(0x200E).ToString(), " ");
             return myString;
         }
 
@@ -1097,7 +1092,7 @@ namespace CommonLayer.Utility
         {
             myString = myString.Replace(Convert.ToChar(0x064A).ToString(), Convert.ToChar(0x6CC).ToString());
             myString = myString.Replace(Convert.ToChar(0x0643).ToString(), Convert.ToChar(0x06A9).ToString());
-            myString = myString.Replace(Convert.ToChar(0x200E).ToString(), Convert.ToChar(' ').ToString());
+            myString = myString.Replace(Convert.ToChar(0x200E).ToString(), " ");
             return myString;
         }
 
@@ -1144,9 +1139,7 @@ namespace CommonLayer.Utility
             }
             if (StrVal == "" || StrVal == "0")
             {
-                string retAlfa;
-                retAlfa = "صفر";
-                return retAlfa;
+                return "صفر";
             }
             int i, count;
             string[] InVal = new string[9];
@@ -1182,8 +1175,7 @@ namespace CommonLayer.Utility
                 AlfaVal[i] = Convert_3_Digits(InVal[i]);
             }
 
-            string retVal;
-            retVal = "";
+            string retVal = "";
             // The loop runs to count inclusive. That reads one slot past the last group, which is
             // still "" because the arrays hold 9 items.
             for (i = 0; i <= count; i++)
@@ -1220,9 +1212,7 @@ namespace CommonLayer.Utility
             }
             if (StrVal == "" || StrVal == "0")
             {
-                string retAlfa;
-                retAlfa = "صفر";
-                return retAlfa;
+                return "صفر";
             }
             int i, count;
             string[] InVal = new string[9];
@@ -1255,8 +1245,7 @@ namespace CommonLayer.Utility
             }
 
 
-            string retVal;
-            retVal = "";
+            string retVal = "";
             for (i = 0; i <= count; i++)
             {
                 if (AlfaVal[i] != "")
