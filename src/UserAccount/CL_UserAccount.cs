@@ -57,7 +57,7 @@ namespace CommonLayer.UserAccount
         /// <summary>
         /// A string for storing the current user full name.
         /// </summary>
-        private string curuUserFullName = string.Empty;
+        private string currentUserFullName = string.Empty;
 
         private CL_SchoolPermission myPermission = new CL_SchoolPermission();
 
@@ -76,11 +76,11 @@ namespace CommonLayer.UserAccount
         {
             get
             {
-                return this.curuUserFullName;
+                return this.currentUserFullName;
             }
             set
             {
-                this.curuUserFullName = value;
+                this.currentUserFullName = value;
             }
         }
 
