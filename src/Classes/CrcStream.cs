@@ -31,7 +31,7 @@ namespace CommonLayer.Classes
                 {
                     if ((temp & 1) == 1)
                     {
-                        temp = (uint)((temp >> 1) ^ poly);
+                        temp = (temp >> 1) ^ poly;
                     }
                     else
                         temp >>= 1;
@@ -47,7 +47,7 @@ namespace CommonLayer.Classes
         {
             for (int i = 0; i < count; i++)
             {
-                crc32 = (uint)((crc32 >> 8) ^ LookUpTable[(crc32 & 0xFF) ^ b[offset + i]]);
+                crc32 = (crc32 >> 8) ^ LookUpTable[(crc32 & 0xFF) ^ b[offset + i]];
             }
             // The register itself stays uninverted, so later calls continue the same checksum.
             return crc32 ^ uint.MaxValue;
@@ -55,7 +55,7 @@ namespace CommonLayer.Classes
 
         public uint GetCRC32(byte b)
         {
-            crc32 = (uint)((crc32 >> 8) ^ LookUpTable[(crc32 & 0xFF) ^ b]);
+            crc32 = (crc32 >> 8) ^ LookUpTable[(crc32 & 0xFF) ^ b];
             return crc32 ^ uint.MaxValue;
         }
 
